@@ -1,0 +1,8 @@
+// Stand-in for Boo's runtime, which no registry serves: only what src/ calls.
+namespace Boo.Lang.Runtime {
+	public static class RuntimeServices {
+		public static string op_Addition(string left, object right) {
+			return left + right;
+		}
+	}
+}

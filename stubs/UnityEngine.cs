@@ -21,9 +21,7 @@ namespace UnityEngine {
 			states[name] = new AnimationState();
 		}
 		public void Play(string name) {
-			if (!states[name].enabled) {
-				states[name].time = 0;
-			}
+			states[name].time = 0;
 			foreach (KeyValuePair<string, AnimationState> state in states) {
 				state.Value.enabled = state.Key == name;
 			}

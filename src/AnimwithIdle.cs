@@ -10,7 +10,7 @@ public class AnimwithIdle : MonoBehaviour {
 		{
 			int  i = 0;
 			for (i = 0; (i < allmotions.Length); i++) {
-				GetComponent<Animation>().AddClip(allmotions[i], RuntimeServices.op_Addition("random" , (object)(i)));
+				GetComponent<Animation>().AddClip(allmotions[i], RuntimeServices.op_Addition("random" , i));
 			}
 		}
 	}
@@ -19,7 +19,7 @@ public class AnimwithIdle : MonoBehaviour {
 			// Random.Range with ints excludes the maximum, so index lies in 0..Length-1, matching
 			// the names added in Start.
 			int  index = global::UnityEngine.Random.Range(0, allmotions.Length);
-			GetComponent<Animation>().Play(RuntimeServices.op_Addition("random" , (object)(index)));
+			GetComponent<Animation>().Play(RuntimeServices.op_Addition("random" , index));
 		} else {
 			// Queued each frame a click does not happen, so idle follows whatever move is playing
 			// instead of cutting it off.

@@ -12,7 +12,7 @@ public class anim : MonoBehaviour {
 			for (i = 0; (i < allmotions.Length); i++) {
 				// Each clip is registered under "random" plus its index, for example "random0",
 				// "random1", which Update rebuilds by name.
-				GetComponent<Animation>().AddClip(allmotions[i], RuntimeServices.op_Addition("random" , (object)(i)));
+				GetComponent<Animation>().AddClip(allmotions[i], RuntimeServices.op_Addition("random" , i));
 			}
 		}
 	}
@@ -20,7 +20,7 @@ public class anim : MonoBehaviour {
 		if (global::UnityEngine.Input.GetMouseButtonDown(0)) {
 			int  index = global::UnityEngine.Random.Range(0, allmotions.Length);
 			// Play stops the current move at once with no blend.
-			GetComponent<Animation>().Play(RuntimeServices.op_Addition("random" , (object)(index)));
+			GetComponent<Animation>().Play(RuntimeServices.op_Addition("random" , index));
 		}
 	}
 	public virtual void Main() {

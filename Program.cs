@@ -9,9 +9,10 @@ public static class Program {
 		Animation animation = new Animation();
 		animation.AddClip(new AnimationClip(), "idle");
 		animation.AddClip(new AnimationClip(), "attack1");
-		dynamic script = Activator.CreateInstance(Type.GetType(args[0]));
+		Type type = Type.GetType(args[0]);
+		dynamic script = Activator.CreateInstance(type);
 		script.animation = animation;
-		if (args[0] != "AnimateZombie") {
+		if (type.GetField("allmotions") != null) {
 			script.allmotions = new AnimationClip[] { new AnimationClip(), new AnimationClip(), new AnimationClip() };
 		}
 		script.Start();
